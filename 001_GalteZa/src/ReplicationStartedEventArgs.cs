@@ -1,0 +1,25 @@
+using System;
+
+namespace GalteZa
+{
+    /// <summary>
+    /// Raised when one replication of a scenario begins.
+    /// </summary>
+    public class ReplicationStartedEventArgs : EventArgs
+    {
+        private IScenario _scenario;
+        private int _replicationNumber;
+
+        /// <summary>
+        /// The replication number is stored as given, with no range check.
+        /// </summary>
+        public ReplicationStartedEventArgs(IScenario scenario, int replicationNumber)
+        {
+            _scenario = scenario;
+            _replicationNumber = replicationNumber;
+        }
+
+        public IScenario Scenario { get { return _scenario; } }
+        public int ReplicationNumber { get { return _replicationNumber; } }
+    }
+}
