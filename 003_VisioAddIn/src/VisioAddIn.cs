@@ -183,6 +183,50 @@ namespace VisioAddIn
         }
         #endregion
     }
+    public class SdsVertex
+    {
+        #region Properties
+        public string LinkName { get; set; }
+        public double X { get; set; }
+        public double Y { get; set; }
+        public double Z { get; set; }
+        #endregion
+        #region Constructors
+        public SdsVertex()
+        {
+        }
+        public SdsVertex(double x, double y, double z)
+        {
+            X = x;
+            Y = y;
+            Z = z;
+        }
+        #endregion
+        #region Public methods
+        // BuildFromDataRow
+        public bool BuildFromDataRow(SdsContext context, DataRow dr, out string explanation)
+        {
+            explanation = "";
+            try
+            {
+                LinkName = dr["LinkName"] as string;
+                double X = 0.0, Y = 0.0, Z = 0.0;
+                double.TryParse(dr["X"] as string, out X);
+                double.TryParse(dr["Y"] as string, out Y);
+                double.TryParse(dr["Z"] as string, out Z);
+                this.X = X;
+                this.Y = Y;
+                this.Z = Z;
+                return true;
+            }
+            catch (Exception err)
+            {
+                explanation = string.Format("Err={0}", err);
+                return false;
+            }
+        }
+        #endregion
+    }
     public class SdsSize
     {
         #region Properties
@@ -325,7 +369,7 @@ namespace VisioAddIn
                     item.Size.Width *= sizeFactor;
                     item.Size.Height *= sizeFactor;
                     item.Size.Length *= sizeFactor;
-                    FacilitySize size = new FacilitySize(item.Size.Width, item.Size.Height, item.Size.Length);
+                    FacilitySize size = new FacilitySize(item.Size.Length, item.Size.Width, item.Size.Height);
                     fixedObjNode.Size = size;
                 }
                 return true;
@@ -372,7 +416,7 @@ namespace VisioAddIn
                     Width *= sizeFactor;
                     Height *= sizeFactor;
                     Length *= sizeFactor;
-                    FacilitySize sizeLink = new FacilitySize(Width, Height, Length);
+                    FacilitySize sizeLink = new FacilitySize(Length, Width, Height);
                     obj.Size = sizeLink;
                 }
                 return true;
