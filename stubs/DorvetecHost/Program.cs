@@ -20,16 +20,20 @@ namespace DorvetecHost
                 Console.Error.WriteLine("Usage: DorvetecHost.exe <add-in dll> [<DataSet xml>]");
                 return 1;
             }
+            DataSet ds = null;
+            if (args.Length > 1)
+            {
+                ds = new DataSet();
+                ds.ReadXml(args[1]);
+            }
             foreach (IDesignAddIn addIn in LoadAddIns(Assembly.LoadFrom(args[0])))
             {
                 Console.WriteLine("Add-in: {0} - {1}", addIn.Name, addIn.Description);
                 DesignContext context = new DesignContext(new Model());
                 addIn.Execute(context);
                 PrintFacility(Console.Out, context.ActiveModel);
-                if (args.Length < 2)
+                if (ds == null)
                     continue;
-                DataSet ds = new DataSet();
-                ds.ReadXml(args[1]);
                 context = new DesignContext(new Model());
                 foreach (string method in new[] { "BuildDorvetecNodesAndPathsFromDataSet", "CreateLinks" })
                 {
