@@ -330,12 +330,9 @@ namespace VisioAddIn
                 // create the sds structurs for objects and links
                 // ------------------------ Create Dorvetec Nodes and Paths from ds
                 SdsContext context2 = new SdsContext(ds);
-                // The result of this build is not checked, and CreateObjects writes over
-                // explanation, so a failed read still reaches CreateObjects and the method returns
-                // true.
-                context2.BuildFromDataSet(out explanation);
-                CreateObjects(context, context2, out explanation);
-                return true;
+                if (!context2.BuildFromDataSet(out explanation))
+                    return false;
+                return CreateObjects(context, context2, out explanation);
             }
             catch (Exception err)
             {

@@ -120,7 +120,13 @@ namespace Enterprise.Tests
             Assert.Equal("DataSet is null", explanation);
             Assert.Empty(Objects);
 
-            Assert.True(Program.CallDataSetMethod(addIn, "BuildDorvetecNodesAndPathsFromDataSet", context, NewDataSet(), out explanation));
+            DataSet duplicate = NewDataSet();
+            duplicate.Tables["Objects"].Rows.Add("Sink", "Srv", "0", "0", "0", "1", "1", "1");
+            Assert.False(Program.CallDataSetMethod(addIn, "BuildDorvetecNodesAndPathsFromDataSet", context, duplicate, out explanation));
+            Assert.Contains("ArgumentException", explanation);
+            Assert.Empty(Objects);
+
+            Assert.True(Program.CallDataSetMethod(addIn, "BuildDorvetecNodesAndPathsFromDataSet", context, NewDataSet(), out explanation), explanation);
             Assert.Equal(new[] { "Source", "Server" }, Objects.Select(o => o.TypeName));
             AssertLocation(1, 0, 2, Objects[0].Location);
             AssertSize(0.5, 2, 1, Objects[0].Size);
