@@ -110,12 +110,11 @@ namespace VisioAddIn
                 double.TryParse(dr["Y"] as string, out Y);
                 double.TryParse(dr["Z"] as string, out Z);
                 Location = new SdsVertex(X, Y, Z);
-                // These 0.5 defaults never survive: each TryParse below overwrites its target, so
-                // a blank Width, Height or Length becomes 0.0.
+                // A blank or unparsable Width, Height or Length keeps its 0.5 default.
                 double Length = 0.5, Height = 0.5, Width = 0.5;
-                double.TryParse(dr["Width"] as string, out Width);
-                double.TryParse(dr["Height"] as string, out Height);
-                double.TryParse(dr["Length"] as string, out Length);
+                if (!double.TryParse(dr["Width"] as string, out Width)) Width = 0.5;
+                if (!double.TryParse(dr["Height"] as string, out Height)) Height = 0.5;
+                if (!double.TryParse(dr["Length"] as string, out Length)) Length = 0.5;
                 Size = new SdsSize(Width, Height, Length);
                 return true;
             }
@@ -157,11 +156,11 @@ namespace VisioAddIn
                 // toNode is null when the ToNode cell is empty, and calling ToLower on it throws,
                 // which the catch turns into a false result.
                 ToNode = context.ObjectDict.Values.SingleOrDefault(rr => rr.Name.ToLower() == toNode.ToLower());
-                // As with objects, a failed TryParse leaves 0.0, not the 0.5 set here.
+                // As with objects, a failed TryParse keeps the 0.5 default.
                 double Width = 0.5, Height = 0.5;
-                double.TryParse(dr["Width"] as string, out Width);
+                if (!double.TryParse(dr["Width"] as string, out Width)) Width = 0.5;
                 this.Width = Width;
-                double.TryParse(dr["Height"] as string, out Height);
+                if (!double.TryParse(dr["Height"] as string, out Height)) Height = 0.5;
                 this.Height = Height;
                 // fill in 'VertexList' for this link from context 
                 this.VertexList = new List<SdsVertex>();
@@ -325,14 +324,14 @@ namespace VisioAddIn
                 float cenNetY = 5.5f;
                 // Built as a translation by (-4, -5.5), e.g. a shape at (4, 5.5) would map to (0,
                 // 0); it is not applied to any location here.
-                System.Drawing.Drawing2D.Matrix runMatrix = new System.Drawing.Drawing2D.Matrix();
-                runMatrix.Translate(-cenNetX, -cenNetY);
+                using (System.Drawing.Drawing2D.Matrix runMatrix = new System.Drawing.Drawing2D.Matrix())
+                    runMatrix.Translate(-cenNetX, -cenNetY);
                 // create the sds structurs for objects and links
                 // ------------------------ Create Dorvetec Nodes and Paths from ds
                 SdsContext context2 = new SdsContext(ds);
                 if (!context2.BuildFromDataSet(out explanation))
                     return false;
-                return CreateObjects(context, context2, out explanation);
+                return CreateObjects(context, context2, out explanation) && CreateLinks(context, ds, out explanation);
             }
             catch (Exception err)
             {
@@ -354,9 +353,10 @@ namespace VisioAddIn
                 {
                     FacilityLocation loc = new FacilityLocation(item.Location.X, item.Location.Y, item.Location.Z);
                     // CreateObject is given the class name from the table; if the result is not a
-                    // fixed object, the cast gives null and setting Size throws, ending the loop
-                    // with false.
+                    // fixed object, the cast gives null and naming it throws, ending the loop with
+                    // false. The name is the one that CreateLinks looks the object up by.
                     IFixedObject fixedObjNode = io.CreateObject(item.ClassName, loc) as IFixedObject;
+                    fixedObjNode.ObjectName = item.Name;
                     // kluge to keep network from getting too big or small
                     double sizeFactor = 1.0;
                     // A zero length is raised to 0.5 so the object keeps some depth; this also
@@ -397,17 +397,30 @@ namespace VisioAddIn
                     double.TryParse(dr["Y"] as string, out Y);
                     double.TryParse(dr["Z"] as string, out Z);
                     FacilityLocation loc = new FacilityLocation(X, Y, Z); 
-                    // Each link row is placed as a fixed object of the row's class at its X, Y, Z;
-                    // vertexTable is not used.
-                    IFixedObject obj = io.CreateObject(linkClass, loc) as IFixedObject;
+                    // Each link row joins the output node (the last) of its FromNode object to the
+                    // input node (the first) of its ToNode object, names matched without regard to
+                    // case, through the row's vertices in table order; a missing object throws.
+                    string fromNode = (dr["FromNode"] as string).ToLower(), toNode = (dr["ToNode"] as string).ToLower();
+                    IFixedObject fromObj = io.OfType<IFixedObject>().SingleOrDefault(rr => rr.ObjectName.ToLower() == fromNode);
+                    IFixedObject toObj = io.OfType<IFixedObject>().SingleOrDefault(rr => rr.ObjectName.ToLower() == toNode);
+                    List<FacilityLocation> points = new List<FacilityLocation>();
+                    foreach(DataRow vertexDR in vertexTable.Rows)
+                    {
+                        SdsVertex v = new SdsVertex();
+                        if (!v.BuildFromDataRow(null, vertexDR, out explanation))
+                            return false;
+                        if (v.LinkName.ToLower() == linkName.ToLower())
+                            points.Add(new FacilityLocation(v.X, v.Y, v.Z));
+                    }
+                    ILinkObject obj = io.CreateLink(linkClass, fromObj.Nodes[fromObj.Nodes.Count - 1], toObj.Nodes[0], points) as ILinkObject;
                     double Length = 0.5, Height = 0.5, Width = 0.5;
-                    double.TryParse(dr["Width"] as string, out Width);
-                    double.TryParse(dr["Height"] as string, out Height);
-                    double.TryParse(dr["Length"] as string, out Length);
+                    if (!double.TryParse(dr["Width"] as string, out Width)) Width = 0.5;
+                    if (!double.TryParse(dr["Height"] as string, out Height)) Height = 0.5;
+                    if (!double.TryParse(dr["Length"] as string, out Length)) Length = 0.5;
                     // kluge to keep network from getting too big or small
                     double sizeFactor = 1.0;
-                    // Lengths of 0.01 or less become 0.1, so a flat or missing length still gives
-                    // a visible size.
+                    // Lengths of 0.01 or less become 0.1, so a flat length still gives a visible
+                    // size; a missing one keeps its 0.5 default.
                     if (Length <= 0.01)
                         Length = 0.1;
                     Width *= sizeFactor;

@@ -35,12 +35,9 @@ namespace DorvetecHost
                 if (ds == null)
                     continue;
                 context = new DesignContext(new Model());
-                foreach (string method in new[] { "BuildDorvetecNodesAndPathsFromDataSet", "CreateLinks" })
-                {
-                    string explanation;
-                    bool result = CallDataSetMethod(addIn, method, context, ds, out explanation);
-                    Console.WriteLine("{0}: {1} {2}", method, result, explanation);
-                }
+                string explanation;
+                bool result = CallDataSetMethod(addIn, "BuildDorvetecNodesAndPathsFromDataSet", context, ds, out explanation);
+                Console.WriteLine("BuildDorvetecNodesAndPathsFromDataSet: {0} {1}", result, explanation);
                 PrintFacility(Console.Out, context.ActiveModel);
             }
             return 0;
