@@ -392,11 +392,6 @@ namespace VisioAddIn
                 {
                     string linkClass = dr["LinkClass"] as string;
                     string linkName = dr["LinkName"] as string; 
-                    double X = 0.0, Y = 0.0, Z = 0.0;
-                    double.TryParse(dr["X"] as string, out X);
-                    double.TryParse(dr["Y"] as string, out Y);
-                    double.TryParse(dr["Z"] as string, out Z);
-                    FacilityLocation loc = new FacilityLocation(X, Y, Z); 
                     // Each link row joins the output node (the last) of its FromNode object to the
                     // input node (the first) of its ToNode object, names matched without regard to
                     // case, through the row's vertices in table order; a missing object throws.
