@@ -388,6 +388,14 @@ namespace VisioAddIn
                 // these just make it easier to write the code
                 DataTable linksTable = ds.Tables["Links"];
                 DataTable vertexTable = ds.Tables["Vertices"];
+                List<SdsVertex> vertexList = new List<SdsVertex>();
+                foreach(DataRow vertexDR in vertexTable.Rows)
+                {
+                    SdsVertex v = new SdsVertex();
+                    if (!v.BuildFromDataRow(null, vertexDR, out explanation))
+                        return false;
+                    vertexList.Add(v);
+                }
                 foreach(DataRow dr in linksTable.Rows)
                 {
                     string linkClass = dr["LinkClass"] as string;
@@ -398,15 +406,7 @@ namespace VisioAddIn
                     string fromNode = (dr["FromNode"] as string).ToLower(), toNode = (dr["ToNode"] as string).ToLower();
                     IFixedObject fromObj = io.OfType<IFixedObject>().SingleOrDefault(rr => rr.ObjectName.ToLower() == fromNode);
                     IFixedObject toObj = io.OfType<IFixedObject>().SingleOrDefault(rr => rr.ObjectName.ToLower() == toNode);
-                    List<FacilityLocation> points = new List<FacilityLocation>();
-                    foreach(DataRow vertexDR in vertexTable.Rows)
-                    {
-                        SdsVertex v = new SdsVertex();
-                        if (!v.BuildFromDataRow(null, vertexDR, out explanation))
-                            return false;
-                        if (v.LinkName.ToLower() == linkName.ToLower())
-                            points.Add(new FacilityLocation(v.X, v.Y, v.Z));
-                    }
+                    List<FacilityLocation> points = vertexList.Where(rr => rr.LinkName.ToLower() == linkName.ToLower()).Select(rr => new FacilityLocation(rr.X, rr.Y, rr.Z)).ToList();
                     ILinkObject obj = io.CreateLink(linkClass, fromObj.Nodes[fromObj.Nodes.Count - 1], toObj.Nodes[0], points) as ILinkObject;
                     double Length = 0.5, Height = 0.5, Width = 0.5;
                     if (!double.TryParse(dr["Width"] as string, out Width)) Width = 0.5;
