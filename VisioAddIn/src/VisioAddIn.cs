@@ -167,11 +167,7 @@ namespace VisioAddIn
                 // Vertices are tied to a link by LinkName, compared without regard to case, in the
                 // order they appear in the Vertices table; a vertex with a null LinkName throws
                 // here.
-                List<SdsVertex> verticesForLink = context.VertexList.Where(rr => rr.LinkName.ToLower() == this.Name.ToLower()).ToList();
-                foreach(SdsVertex vv in verticesForLink)
-                {
-                    this.VertexList.Add(vv);
-                }
+                this.VertexList.AddRange(context.VertexList.Where(rr => rr.LinkName.ToLower() == this.Name.ToLower()));
                 return true;
             }
             catch (Exception err)
@@ -298,8 +294,8 @@ namespace VisioAddIn
                 INodeObject nodeSink = objSink.Nodes[0];
 
                 // Create connecting paths (no custom paths)
-                ILinkObject link1 = io.CreateLink("Path", nodeSource, nodeServerInbound, null) as ILinkObject;
-                ILinkObject link2 = io.CreateLink("Path", nodeServerOutbound, nodeSink, null) as ILinkObject;
+                io.CreateLink("Path", nodeSource, nodeServerInbound, null);
+                io.CreateLink("Path", nodeServerOutbound, nodeSink, null);
 
                 // Set server processing time.  No need to set enity type since it's the default
                 objServer.Properties["ProcessingTime"].Value = "100";
@@ -328,10 +324,10 @@ namespace VisioAddIn
                     runMatrix.Translate(-cenNetX, -cenNetY);
                 // create the sds structurs for objects and links
                 // ------------------------ Create Dorvetec Nodes and Paths from ds
-                SdsContext context2 = new SdsContext(ds);
-                if (!context2.BuildFromDataSet(out explanation))
+                SdsContext sdsContext = new SdsContext(ds);
+                if (!sdsContext.BuildFromDataSet(out explanation))
                     return false;
-                return CreateObjects(context, context2, out explanation) && CreateLinks(context, ds, out explanation);
+                return CreateObjects(context, sdsContext, out explanation) && CreateLinks(context, ds, out explanation);
             }
             catch (Exception err)
             {
