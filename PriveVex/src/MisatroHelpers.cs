@@ -10,14 +10,14 @@ namespace PriveVex
     {
         public static PriveVexApplication OpenApplication(string folderpath, FileAccess access, string filenameWithExt)
         {
-            var vsdx = new PriveVexApplication();
+            var app = new PriveVexApplication();
             try
             {
                 var p = Path.Combine(folderpath, filenameWithExt);
                 if (!File.Exists(p))
                     throw new ApplicationException(string.Format("Cannot find FilePath={0}", p));
 
-                return vsdx;
+                return app;
 
             }
             catch (Exception err)
@@ -37,15 +37,13 @@ namespace PriveVex
             explanation = "";
             try
             {
-                XDocument xmlDoc = null;
                 // The outer catch covers failures opening the stream, while the inner catch covers
                 // XML load errors and also records the part's content type.
                 using (Stream stream = packagePart.GetStream())
                 {
                     try
                     {
-                        xmlDoc = XDocument.Load(stream);
-                        return xmlDoc;
+                        return XDocument.Load(stream);
                     }
                     catch (Exception err)
                     {
