@@ -21,12 +21,12 @@ namespace Enterprise.Tests
         {
             DataSet ds = new DataSet();
             AddTable(ds, "Objects", "ObjectClass", "ObjectName", "X", "Y", "Z", "Width", "Height", "Length");
-            AddTable(ds, "Links", "LinkClass", "LinkName", "FromNode", "ToNode", "X", "Y", "Z", "Width", "Height", "Length");
+            AddTable(ds, "Links", "LinkClass", "LinkName", "FromNode", "ToNode", "Width", "Height", "Length");
             AddTable(ds, "Vertices", "LinkName", "X", "Y", "Z");
             ds.Tables["Objects"].Rows.Add("Source", "In1", "1", "0", "2", "", "1", "0");
             ds.Tables["Objects"].Rows.Add("Server", "Srv", "5", "0", "2", "3", "2", "4");
-            ds.Tables["Links"].Rows.Add("Conveyor", "L1", "in1", "SRV", "3", "0", "2", "1", "", "0.01");
-            ds.Tables["Links"].Rows.Add("Path", "L2", "Srv", "In1", "", "1", "1", "1", "1", "2");
+            ds.Tables["Links"].Rows.Add("Conveyor", "L1", "in1", "SRV", "1", "", "0.01");
+            ds.Tables["Links"].Rows.Add("Path", "L2", "Srv", "In1", "1", "1", "2");
             ds.Tables["Vertices"].Rows.Add("L1", "2", "0", "2");
             ds.Tables["Vertices"].Rows.Add("L2", "9", "9", "9");
             ds.Tables["Vertices"].Rows.Add("l1", "", "1", "3");
